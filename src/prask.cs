@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class prask : MonoBehaviour {
+	public GameObject[] bum;
 
 	// Use this for initialization
 	void Start () {
