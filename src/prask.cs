@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class prask : MonoBehaviour {
+public class prask : MonoBehaviour {
 	public GameObject[] bum;
 
 	// Use this for initialization
